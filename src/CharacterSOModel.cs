@@ -8,6 +8,7 @@ public class CharacterSOModel : ScriptableObject
     CharacterModel characterModel;
 
     public CharacterModel CharacterModel => characterModel;
+    [ContextMenu("Generate Defaults")]
     void GenerateDefaults(int count = 1)
     {
         // Replaces the whole stored model, so earlier edits to the serialized character are lost;
@@ -15,6 +16,7 @@ public class CharacterSOModel : ScriptableObject
         characterModel = CharacterModel.Generate(count);
     }
 
+    [ContextMenu("Generate From Spreadsheet")]
     void GenerateFromSpreadsheet()
     {
         // Download currently returns a fresh default model, so this also resets the character.
