@@ -5,21 +5,27 @@ namespace IXRANEX.Telnoza.Pciv.Models
 {
     /// <summary>
     /// Every constructed model registers itself in Instances until it is disposed or finalized.
+    /// Instances holds it weakly, so a model that nothing else holds can still be collected.
     /// </summary>
     [System.Serializable]
     public class Model : System.IDisposable
     {
-        public static List<Model> Instances;
+        public static List<System.WeakReference<Model>> Instances;
+        // The finalizer thread removes models while others are constructed.
+        static readonly object instancesLock = new object();
         /// <summary>
         /// The list is created lazily on first construction, so Instances stays null until then.
         /// </summary>
         public Model()
         {
-            if(Instances == null)
+            lock (instancesLock)
             {
-                Instances = new List<Model>();
+                if(Instances == null)
+                {
+                    Instances = new List<System.WeakReference<Model>>();
+                }
+                Instances.Add(new System.WeakReference<Model>(this, true));
             }
-            Instances.Add(this);
         }
 
         ~Model()
@@ -40,8 +46,9 @@ namespace IXRANEX.Telnoza.Pciv.Models
         /// </summary>
         void RemoveInstance()
         {
-            if(Instances != null)
-                Instances.Remove(this);
+            lock (instancesLock)
+                if(Instances != null)
+                    Instances.RemoveAll(instance => instance.TryGetTarget(out var model) && model == this);
         }
     }
 }

@@ -24,6 +24,7 @@ namespace IXRANEX.Telnoza.Pciv.Models
         public PlainObject PlainObject => plainObject;
     }
 
+    [System.Serializable]
     public class PlainObject
     {
     }
